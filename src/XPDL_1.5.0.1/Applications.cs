@@ -1,0 +1,16 @@
+using System.Xml.Serialization;
+
+namespace PrireNor.PM.XPDL
+{
+    [System.Xml.Serialization.XmlRootAttribute(IsNullable=false)]
+    public class Applications {
+        [System.Xml.Serialization.XmlElementAttribute("Application")]
+        public Application[] Application;
+        
+        [System.Xml.Serialization.XmlAnyElementAttribute()]
+        public System.Xml.XmlElement[] Any;
+        
+        [System.Xml.Serialization.XmlAnyAttributeAttribute()]
+        public System.Xml.XmlAttribute[] AnyAttr;
+    }
+}

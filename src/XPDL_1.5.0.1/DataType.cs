@@ -1,0 +1,21 @@
+using System.Xml.Serialization;
+
+namespace PrireNor.PM.XPDL
+{
+    [System.Xml.Serialization.XmlRootAttribute(IsNullable=false)]
+    public class DataType {
+        [System.Xml.Serialization.XmlElementAttribute("ArrayType", typeof(ArrayType))]
+        [System.Xml.Serialization.XmlElementAttribute("UnionType", typeof(UnionType))]
+        [System.Xml.Serialization.XmlElementAttribute("ExternalReference", typeof(ExternalReference))]
+        [System.Xml.Serialization.XmlElementAttribute("DeclaredType", typeof(DeclaredType))]
+        [System.Xml.Serialization.XmlElementAttribute("SchemaType", typeof(SchemaType))]
+        [System.Xml.Serialization.XmlElementAttribute("EnumerationType", typeof(EnumerationType))]
+        [System.Xml.Serialization.XmlElementAttribute("BasicType", typeof(BasicType))]
+        [System.Xml.Serialization.XmlElementAttribute("ListType", typeof(ListType))]
+        [System.Xml.Serialization.XmlElementAttribute("RecordType", typeof(RecordType))]
+        public object Item;
+        
+        [System.Xml.Serialization.XmlAnyAttributeAttribute()]
+        public System.Xml.XmlAttribute[] AnyAttr;
+    }
+}
