@@ -27,6 +27,8 @@ namespace PrireNor.PM.XPDL {
     public class FormalParameter {
         public DataType DataType;
 
+        public ExpressionType InitialValue;
+
         public Description Description;
 
         public Length Length;
@@ -47,8 +49,6 @@ namespace PrireNor.PM.XPDL {
         [System.Xml.Serialization.XmlAttribute()]
         [System.ComponentModel.DefaultValueAttribute(false)]
         public bool IsArray;
-
-        public ExpressionType InitialValue;
 
         [System.Xml.Serialization.XmlAttribute()]
         [System.ComponentModel.DefaultValueAttribute(false)]

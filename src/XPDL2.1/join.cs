@@ -13,6 +13,10 @@ namespace PrireNor.PM.XPDL {
         public bool TypeSpecified;
 
         [System.Xml.Serialization.XmlAttribute()]
+        [System.ComponentModel.DefaultValueAttribute(JoinExclusiveType.Data)]
+        public JoinExclusiveType ExclusiveType;
+
+        [System.Xml.Serialization.XmlAttribute()]
         public string IncomingCondition;
 
         [System.Xml.Serialization.XmlAnyAttribute()]

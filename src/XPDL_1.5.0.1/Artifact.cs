@@ -7,6 +7,8 @@ namespace PrireNor.PM.XPDL
     public class Artifact {
         public Object Object;
         
+        public Group Group;
+        
         public DataObject DataObject;
         
         public NodeGraphicsInfos NodeGraphicsInfos;
@@ -26,7 +28,7 @@ namespace PrireNor.PM.XPDL
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string TextAnnotation;
         
-        [System.Xml.Serialization.XmlAttributeAttribute()]
+        [System.Xml.Serialization.XmlAttributeAttribute("Group")]
         public string Group1;
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
@@ -36,7 +38,5 @@ namespace PrireNor.PM.XPDL
         public System.Xml.XmlAttribute[] AnyAttr;
         
         public Documentation Documentation;
-        
-        public Group Group;
     }
 }

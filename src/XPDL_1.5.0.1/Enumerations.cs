@@ -170,9 +170,13 @@ namespace PrireNor.PM.XPDL
         XOR,
         XOREVENT,
         OR,
+        [System.Xml.Serialization.XmlEnumAttribute("Complex")]
         COMPLEX,
+        [System.Xml.Serialization.XmlEnumAttribute("Exclusive")]
         EXCLUSIVE,
+        [System.Xml.Serialization.XmlEnumAttribute("Inclusive")]
         INCLUSIVE,
+        [System.Xml.Serialization.XmlEnumAttribute("Parallel")]
         PARALLEL,
     }
 
@@ -291,9 +295,13 @@ namespace PrireNor.PM.XPDL
         XOR,
         XOREVENT,
         OR,
+        [System.Xml.Serialization.XmlEnumAttribute("Complex")]
         COMPLEX,
+        [System.Xml.Serialization.XmlEnumAttribute("Exclusive")]
         EXCLUSIVE,
+        [System.Xml.Serialization.XmlEnumAttribute("Parallel")]
         PARALLEL,
+        [System.Xml.Serialization.XmlEnumAttribute("Inclusive")]
         INCLUSIVE,
     }
 

@@ -9,6 +9,7 @@ namespace PrireNor.PM.XPDL
 		[XmlElement("TimeCycle", typeof(ExpressionType))]
 		[XmlElement("TimeDate", typeof(ExpressionType))]
 		public ExpressionType Item;
+		[XmlIgnore]   
 		public ItemChoiceType ItemElementName;
 		[XmlAnyElement()]   
 		public System.Xml.XmlElement[] Any;
@@ -120,7 +121,7 @@ namespace PrireNor.PM.XPDL
 		[XmlAnyElement()]   
 		public System.Xml.XmlElement[] Any;
 		public ExpressionType MI_Condition;
-		[XmlAttribute]   
+		[XmlAttribute("MI_Condition")]   
 		public string MI_Condition1;
 		[XmlAttribute(DataType="integer")]   
 		public string LoopCounter;
@@ -139,7 +140,7 @@ namespace PrireNor.PM.XPDL
 		[XmlAnyElement()]   
 		public System.Xml.XmlElement[] Any;
 		public ExpressionType LoopCondition;
-		[XmlAttribute]   
+		[XmlAttribute("LoopCondition")]   
 		public string LoopCondition1;
 		[XmlAttribute(DataType="integer")]   
 		public string LoopCounter;
@@ -281,6 +282,7 @@ namespace PrireNor.PM.XPDL
 		public Applications Applications;
 		public DataFields DataFields;
 		public PartnerLinkTypes PartnerLinkTypes;
+		public Pages Pages;
 		public Pools Pools;
 		public MessageFlows MessageFlows;
 		public Associations Associations;
@@ -302,8 +304,9 @@ namespace PrireNor.PM.XPDL
 		public bool OnlyOneProcess;
 		[XmlIgnore]   
 		public bool OnlyOneProcessSpecified;
-		public Pages Pages;
+		[XmlAttribute]   
 		public string Language;
+		[XmlAttribute]   
 		public string QueryLanguage;
 		[XmlAnyAttribute()]   
 		public System.Xml.XmlAttribute[] AnyAttr;

@@ -98,8 +98,10 @@ namespace PrireNor.PM.XPDL
         [System.ComponentModel.DefaultValueAttribute(false)]
         public bool IsATransaction;
         
+        [System.Xml.Serialization.XmlAttributeAttribute()]
         public bool IsForCompensation;
         
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
         public bool IsForCompensationSpecified;
         
         [System.Xml.Serialization.XmlAnyAttributeAttribute()]

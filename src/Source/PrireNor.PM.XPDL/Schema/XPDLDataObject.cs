@@ -29,8 +29,10 @@ namespace PrireNor.PM.XPDL
         [System.Xml.Serialization.XmlElementAttribute("DataField")]
         public DataObjectDataField[] DataField;
         
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
         public bool RequiredForStartSpecified;
         
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
         public bool ProducedAtCompletionSpecified;
         
         [System.Xml.Serialization.XmlAnyAttributeAttribute()]

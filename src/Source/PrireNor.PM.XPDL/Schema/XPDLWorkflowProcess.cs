@@ -12,6 +12,15 @@ namespace PrireNor.PM.XPDL
 
         public FormalParameters FormalParameters;
 
+        public InputSets InputSets;
+
+        public OutputSets OutputSets;
+
+        [System.Xml.Serialization.XmlElementAttribute("Applications", typeof(Applications))]
+        [System.Xml.Serialization.XmlElementAttribute("DataFields", typeof(DataFields))]
+        [System.Xml.Serialization.XmlElementAttribute("Participants", typeof(Participants))]
+        public object[] Items;
+
         public ActivitySets ActivitySets;
 
         public Activities Activities;
@@ -73,15 +82,6 @@ namespace PrireNor.PM.XPDL
 
         [System.Xml.Serialization.XmlAttributeAttribute(DataType = "NMTOKEN")]
         public string DefaultStartActivityId;
-
-        public InputSets InputSets;
-
-        public OutputSets OutputSets;
-
-        [System.Xml.Serialization.XmlElementAttribute("Applications", typeof(Applications))]
-        [System.Xml.Serialization.XmlElementAttribute("DataFields", typeof(DataFields))]
-        [System.Xml.Serialization.XmlElementAttribute("Participants", typeof(Participants))]
-        public object[] Items;
 
         [System.Xml.Serialization.XmlAnyAttributeAttribute()]
         public System.Xml.XmlAttribute[] AnyAttr;
