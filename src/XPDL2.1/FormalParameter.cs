@@ -6,9 +6,8 @@ namespace PrireNor.PM.XPDL {
         [System.Xml.Serialization.XmlElement("FormalParameter")]
         public FormalParameter[] Items;
 
-        [System.Xml.Serialization.XmlElement("Extensions", typeof(object))]
         [System.Xml.Serialization.XmlAnyElement()]
-        public object[] Item1;
+        public System.Xml.XmlElement[] Item1;
 
         [System.Xml.Serialization.XmlAnyAttribute()]
         public System.Xml.XmlAttribute[] AnyAttr;

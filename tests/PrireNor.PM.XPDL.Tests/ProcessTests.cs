@@ -104,6 +104,25 @@ namespace PrireNor.PM.XPDL.Tests
         }
 
         [Fact]
+        public void VendorExtensions_InFormalParametersActivityAndProcessAreKeptInOrderAndWrittenBack()
+        {
+            const string vendor = "<Extensions/><v:Shape xmlns:v='urn:vendor' kind='round'/><v:Colour xmlns:v='urn:vendor'>red</v:Colour>";
+            var package = Load($@"<Applications><Application Id='mail'><FormalParameters><FormalParameter Id='to' Mode='IN'><DataType><BasicType Type='STRING'/></DataType></FormalParameter>{vendor}</FormalParameters></Application></Applications>
+<WorkflowProcesses><WorkflowProcess Id='wp'><Activities><Activity Id='a'><Implementation><No/></Implementation>{vendor}</Activity></Activities>{vendor}</WorkflowProcess></WorkflowProcesses>");
+
+            var process = package.WorkflowProcesses.WorkflowProcess[0];
+            var expected = new[] { (Namespace, "Extensions", ""), ("urn:vendor", "Shape", ""), ("urn:vendor", "Colour", "red") };
+            var members = new[] { ((FormalParameters)package.Applications.Application[0].Item).Item1, process.Activities.Activity[0].ExtensionsItem, process.Item };
+            Assert.All(members, elements => Assert.Equal(expected, elements.Select(element => (element.NamespaceURI, element.LocalName, element.InnerText))));
+
+            var written = Write(package);
+            var owners = new[] { written.Descendants(X + "FormalParameters").Single(), written.Descendants(X + "Activity").Single(), written.Descendants(X + "WorkflowProcess").Single() };
+            Assert.All(owners, owner => Assert.Equal(expected, owner.Elements().TakeLast(3).Select(element => (element.Name.NamespaceName, element.Name.LocalName, element.Value))));
+            Assert.Equal("round", (string)written.Descendants(XName.Get("Shape", "urn:vendor")).First().Attribute("kind"));
+            Assert.Equal(written.ToString(), Write(Read(written)).ToString());
+        }
+
+        [Fact]
         public void XpdlAttributes_AreReadIntoTheirFieldsAndWrittenAsAttributesWithoutSerializerBookkeeping()
         {
             var package = Load(@"

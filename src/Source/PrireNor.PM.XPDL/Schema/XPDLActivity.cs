@@ -54,9 +54,8 @@ namespace PrireNor.PM.XPDL
         
         public NodeGraphicsInfos NodeGraphicsInfos;
         
-        [System.Xml.Serialization.XmlElementAttribute("Extensions", typeof(object))]
         [System.Xml.Serialization.XmlAnyElementAttribute()]
-        public object ExtensionsItem;
+        public System.Xml.XmlElement[] ExtensionsItem;
         
         [System.Xml.Serialization.XmlAttributeAttribute(DataType="NMTOKEN")]
         public string Id;

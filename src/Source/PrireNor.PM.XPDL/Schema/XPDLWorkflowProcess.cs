@@ -36,9 +36,8 @@ namespace PrireNor.PM.XPDL
 
         public Object Object;
 
-        [System.Xml.Serialization.XmlElementAttribute("Extensions", typeof(object))]
         [System.Xml.Serialization.XmlAnyElementAttribute()]
-        public object Item;
+        public System.Xml.XmlElement[] Item;
 
         [System.Xml.Serialization.XmlAttributeAttribute(DataType = "NMTOKEN")]
         public string Id;
