@@ -35,7 +35,7 @@ namespace PrireNor.PM.XPDL {
         [System.Xml.Serialization.XmlAttribute()]
         public string Name;
 
-        [System.Xml.Serialization.XmlAttribute()]
+        [System.Xml.Serialization.XmlIgnore()]
         [System.ComponentModel.DefaultValueAttribute(false)]
         public bool IsArray;
 
@@ -50,7 +50,7 @@ namespace PrireNor.PM.XPDL {
         [System.Xml.Serialization.XmlAnyAttribute()]
         public System.Xml.XmlAttribute[] AnyAttr;
 
-        [System.Xml.Serialization.XmlAttribute()]
+        [System.Xml.Serialization.XmlAttribute("IsArray")]
         [System.ComponentModel.DefaultValueAttribute(DataFieldIsArray.FALSE)]
         public DataFieldIsArray IsArray1 = DataFieldIsArray.FALSE;
     }

@@ -20,11 +20,11 @@ namespace PrireNor.PM.XPDL
         
         [System.ComponentModel.DefaultValueAttribute(true)]
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        public bool RequiredForStart;
+        public bool RequiredForStart = true;
         
         [System.ComponentModel.DefaultValueAttribute(true)]
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        public bool ProducedAtCompletion;
+        public bool ProducedAtCompletion = true;
         
         [System.Xml.Serialization.XmlElementAttribute("DataField")]
         public DataObjectDataField[] DataField;
