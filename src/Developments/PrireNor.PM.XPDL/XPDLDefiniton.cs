@@ -213,7 +213,6 @@ namespace PrireNor.PM.XPDL
 		[XmlAttribute]   
 		public bool IsThrow;
 		[XmlIgnore]   
-		[System.ComponentModel.DefaultValueAttribute(false)]   
 		public bool IsThrowSpecified;
 		[XmlAttribute(DataType="NMTOKEN")]   
 		public string LinkId;
@@ -367,7 +366,6 @@ namespace PrireNor.PM.XPDL
 		public TriggerResultSignalCatchThrow CatchThrow;
 		[XmlElement("Properties")]   
 		public ExpressionType[] Properties;
-		[System.ComponentModel.DefaultValueAttribute(TriggerResultSignalCatchThrow.CATCH)]   
 		[XmlAnyElement()]   
 		public System.Xml.XmlElement[] Any;
 		[XmlAnyAttribute()]   
@@ -419,7 +417,6 @@ namespace PrireNor.PM.XPDL
 		[System.ComponentModel.DefaultValueAttribute(false)]   
 		public bool IsThrow;
 		[XmlIgnore]   
-		[System.ComponentModel.DefaultValueAttribute(false)]   
 		public bool IsThrowSpecified;
 		[XmlAnyElement()]   
 		public System.Xml.XmlElement[] Any;
