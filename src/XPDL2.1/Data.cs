@@ -36,7 +36,6 @@ namespace PrireNor.PM.XPDL {
         public string Name;
 
         [System.Xml.Serialization.XmlIgnore()]
-        [System.ComponentModel.DefaultValueAttribute(false)]
         public bool IsArray;
 
         [System.Xml.Serialization.XmlAttribute()]
