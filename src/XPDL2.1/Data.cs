@@ -35,7 +35,8 @@ namespace PrireNor.PM.XPDL {
         [System.Xml.Serialization.XmlAttribute()]
         public string Name;
 
-        [System.Xml.Serialization.XmlIgnore()]
+        [System.Xml.Serialization.XmlAttribute()]
+        [System.ComponentModel.DefaultValueAttribute(false)]
         public bool IsArray;
 
         [System.Xml.Serialization.XmlAttribute()]
@@ -49,7 +50,7 @@ namespace PrireNor.PM.XPDL {
         [System.Xml.Serialization.XmlAnyAttribute()]
         public System.Xml.XmlAttribute[] AnyAttr;
 
-        [System.Xml.Serialization.XmlAttribute("IsArray")]
+        [System.Xml.Serialization.XmlAttribute()]
         [System.ComponentModel.DefaultValueAttribute(DataFieldIsArray.FALSE)]
         public DataFieldIsArray IsArray1 = DataFieldIsArray.FALSE;
     }

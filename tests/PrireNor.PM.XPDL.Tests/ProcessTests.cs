@@ -126,7 +126,7 @@ namespace PrireNor.PM.XPDL.Tests
         public void XpdlAttributes_AreReadIntoTheirFieldsAndWrittenAsAttributesWithoutSerializerBookkeeping()
         {
             var package = Load(@"
-<DataFields><DataField Id='list' IsArray='TRUE'><DataType><BasicType Type='STRING'/></DataType></DataField></DataFields>
+<DataFields><DataField Id='list' IsArray='true'><DataType><BasicType Type='STRING'/></DataType></DataField></DataFields>
 <Artifacts>
   <Artifact Id='box' ArtifactType='Group' Group='checks'/>
   <Artifact Id='doc' ArtifactType='DataObject'><DataObject Id='order' RequiredForStart='false'/></Artifact>
@@ -146,7 +146,7 @@ namespace PrireNor.PM.XPDL.Tests
             Assert.Equal("checks", package.Artifacts.Artifact[0].Group1);
             var dataObject = package.Artifacts.Artifact[1].DataObject;
             Assert.Equal((false, true, true, false), (dataObject.RequiredForStart, dataObject.RequiredForStartSpecified, dataObject.ProducedAtCompletion, dataObject.ProducedAtCompletionSpecified));
-            Assert.Equal(DataFieldIsArray.TRUE, package.DataFields.DataField[0].IsArray1);
+            Assert.True(package.DataFields.DataField[0].IsArray);
             var activities = package.WorkflowProcesses.WorkflowProcess[0].Activities.Activity;
             Assert.Equal((true, true), (activities[0].IsForCompensation, activities[0].IsForCompensationSpecified));
             Assert.Null(activities[0].AnyAttr);
@@ -157,7 +157,7 @@ namespace PrireNor.PM.XPDL.Tests
             Assert.Equal(("nb", "xpath"), ((string)written.Attribute("Language"), (string)written.Attribute("QueryLanguage")));
             Assert.Equal("checks", (string)written.Descendants(X + "Artifact").First().Attribute("Group"));
             Assert.Equal("false", (string)written.Descendants(X + "DataObject").Single().Attribute("RequiredForStart"));
-            Assert.Equal("TRUE", (string)written.Descendants(X + "DataField").Single().Attribute("IsArray"));
+            Assert.Equal("true", (string)written.Descendants(X + "DataField").Single().Attribute("IsArray"));
             Assert.Equal("true", (string)written.Descendants(X + "Activity").First().Attribute("IsForCompensation"));
             Assert.Null(written.Descendants(X + "Activity").Last().Attribute("IsForCompensation"));
             Assert.Equal("again", (string)written.Descendants(X + "LoopStandard").Single().Attribute("LoopCondition"));
